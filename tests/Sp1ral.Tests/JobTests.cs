@@ -54,7 +54,7 @@ namespace Sp1ral.Tests {
         }
 
         [Fact]
-        public void DownloadWithNothingSelectedMakesTheFolderAndOnlyAsks() {
+        public void DownloadWithNothingSelectedMakesTheFolderAndShowsTheBox() {
             var folder = Path.Combine(Desktop, "Sp1ral");
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
             using (var form = new Sp1ral_GUI()) {
