@@ -22,6 +22,7 @@ namespace Sp1ral.Tests {
 
         static ListBox List(Form form) => form.Controls.OfType<ListBox>().Single();
         static Label Note(Form form) => form.Controls.OfType<Label>().Single();
+        static Button Download(Form form) => form.Controls.OfType<Button>().Single();
 
         [Fact]
         public void StartShowsTheMainFormAndEndsWhenItCloses() {
@@ -69,7 +70,7 @@ namespace Sp1ral.Tests {
                 };
                 form.Show();
                 Application.Idle += idle;
-                form.Controls.OfType<Button>().Single().PerformClick();
+                Download(form).PerformClick();
                 Assert.True(modalBox);
                 Assert.True(Directory.Exists(folder));
             }
@@ -97,7 +98,7 @@ namespace Sp1ral.Tests {
                 using (var form = new Sp1ral_GUI()) {
                     form.Show();
                     List(form).SelectedIndex = 3;
-                    form.Controls.OfType<Button>().Single().PerformClick();
+                    Download(form).PerformClick();
                     Assert.True(request.Wait(TimeSpan.FromSeconds(30)));
                     Assert.Equal("GET http://dl.pangu.25pp.com/jb/NvwaStone_1.1.ipa HTTP/1.1", request.Result);
                     var file = Path.Combine(Desktop, "Sp1ral", "Pangu.ipa");
