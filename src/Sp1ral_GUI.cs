@@ -59,7 +59,12 @@ namespace Sp1ral {
             selectionChanged = ListBox1.SelectedIndex;
             System.Threading.Thread t ;
             t = new Thread(delegate () {
-                download(selectionChanged);
+                try {
+                    download(selectionChanged);
+                }
+                catch (Exception ex) {
+                    Interaction.MsgBox("Download failed: " + ex.Message, MsgBoxStyle.Critical, null);
+                }
             });
             t.Start();
         }

@@ -77,21 +77,22 @@ namespace Sp1ral.Tests {
         }
 
         [Fact]
-        public void DownloadSavesTheToolInTheSp1ralFolder() {
+        public void DownloadSavesTheToolInTheSp1ralFolderAndReportsAFailure() {
             var body = Encoding.ASCII.GetBytes("tool bytes");
             var server = new TcpListener(IPAddress.Loopback, 0);
             server.Start();
-            var request = Task.Run(() => {
+            Func<string, Task<string>> serve = status => Task.Run(() => {
                 using (var client = server.AcceptTcpClient())
                 using (var stream = client.GetStream()) {
                     var head = new StringBuilder();
                     while (!head.ToString().EndsWith("\r\n\r\n")) head.Append((char)stream.ReadByte());
-                    var answer = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+                    var answer = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
                     stream.Write(answer, 0, answer.Length);
                     stream.Write(body, 0, body.Length);
                     return head.ToString().Split('\r')[0];
                 }
             });
+            var request = serve("200 OK");
             var proxy = WebRequest.DefaultWebProxy;
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port);
             try {
@@ -104,6 +105,18 @@ namespace Sp1ral.Tests {
                     var file = Path.Combine(Desktop, "Sp1ral", "Pangu.ipa");
                     for (int i = 0; i < 100 && !(File.Exists(file) && new FileInfo(file).Length == body.Length); i++) Thread.Sleep(100);
                     Assert.Equal(body, File.ReadAllBytes(file));
+
+                    request = serve("404 Not Found");
+                    List(form).SelectedIndex = 4;
+                    Download(form).PerformClick();
+                    Form box = null;
+                    for (int i = 0; i < 100 && box == null; i++) {
+                        Application.DoEvents();
+                        Thread.Sleep(100);
+                        box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form);
+                    }
+                    Assert.NotNull(box);
+                    box.Invoke((MethodInvoker)box.Close);
                 }
             }
             finally {
