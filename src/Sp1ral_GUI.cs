@@ -30,7 +30,7 @@ namespace Sp1ral {
             "Phoenix.ipa",
             "Pangu.ipa",
             "MixtapePlayer (mixtape-host.example).ipa",
-            "Pangu.exe",
+            "Pangu9.exe",
             "etas0n-JB.ipa",
             "Pangu.exe",
             "Spirit.exe",
