@@ -106,7 +106,7 @@ namespace Sp1ral.Tests {
                     for (int i = 0; i < 100 && !(File.Exists(file) && new FileInfo(file).Length == body.Length); i++) Thread.Sleep(100);
                     Assert.Equal(body, File.ReadAllBytes(file));
 
-                    request = serve("404 Not Found");
+                    serve("404 Not Found");
                     List(form).SelectedIndex = 4;
                     Download(form).PerformClick();
                     Form box = null;
