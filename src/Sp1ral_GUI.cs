@@ -46,21 +46,21 @@ namespace Sp1ral {
         }
         
         private void Button1_Click(object sender, System.EventArgs e) {
-            string downloads_;
-            downloads_ = Path.Combine(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop, "Sp1ral");
-            if (!Directory.Exists(downloads_)) {
-                FileSystem.MkDir(downloads_);
+            string downloads;
+            downloads = Path.Combine(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop, "Sp1ral");
+            if (!Directory.Exists(downloads)) {
+                FileSystem.MkDir(downloads);
             }
             if ((ListBox1.SelectedIndex == -1)) {
                 Interaction.MsgBox("What am I supposed to download? (Select an option)", MsgBoxStyle.OkOnly, null);
                 return;
             }
-            int selectionChanged;
-            selectionChanged = ListBox1.SelectedIndex;
+            int selection;
+            selection = ListBox1.SelectedIndex;
             System.Threading.Thread t ;
             t = new Thread(delegate () {
                 try {
-                    download(selectionChanged);
+                    download(selection);
                 }
                 catch (Exception ex) {
                     Interaction.MsgBox("Download failed: " + ex.Message, MsgBoxStyle.Critical, null);
