@@ -46,8 +46,7 @@ namespace Sp1ral {
         }
         
         private void Button1_Click(object sender, System.EventArgs e) {
-            string downloads;
-            downloads = Path.Combine(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop, "Sp1ral");
+            string downloads = Path.Combine(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop, "Sp1ral");
             if (!Directory.Exists(downloads)) {
                 FileSystem.MkDir(downloads);
             }
@@ -55,26 +54,22 @@ namespace Sp1ral {
                 Interaction.MsgBox("What am I supposed to download? (Select an option)", MsgBoxStyle.OkOnly, null);
                 return;
             }
-            int selection;
-            selection = ListBox1.SelectedIndex;
-            System.Threading.Thread t ;
-            t = new Thread(delegate () {
+            int selection = ListBox1.SelectedIndex;
+            new Thread(delegate () {
                 try {
                     download(selection);
                 }
                 catch (Exception ex) {
                     Interaction.MsgBox("Download failed: " + ex.Message, MsgBoxStyle.Critical, null);
                 }
-            });
-            t.Start();
+            }).Start();
         }
 
         public void download(int Selection) {
-            string downloads;
-            downloads = Path.Combine(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop, "Sp1ral");
+            string downloads = Path.Combine(My.MyProject.Computer.FileSystem.SpecialDirectories.Desktop, "Sp1ral");
             NewLateBinding.LateCall(new System.Net.WebClient(), null, "DownloadFile", new object[] {
                 url[Selection],
-                (object)(downloads + "\\\\" + jb[Selection])}, null, null, null, true);
+                downloads + "\\\\" + jb[Selection]}, null, null, null, true);
         }
     }
 }
